@@ -47,6 +47,32 @@ namespace Ramco.VW.RT.Web.Core
         void GetScreenData(string sTabName, XmlNode nodeScreenInfo);
         string GetDisplayURL(string sTabName);
     }
+
+    /// <summary>
+    /// Keeps the five values of every AddMessage call, in the order of the calls.
+    /// </summary>
+    public class Message : IMessage
+    {
+        public readonly List<string[]> Entries = new List<string[]>();
+
+        public void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sLocation, string sSeverity)
+        {
+            Entries.Add(new string[] { sErrNumber, sErrMessage, sMethod, sLocation, sSeverity });
+        }
+    }
+
+    /// <summary>
+    /// The session's manager: it hands out the one message object of the session.
+    /// </summary>
+    public class SessionManager : ISessionManager
+    {
+        public readonly Message MessageObject = new Message();
+
+        public IMessage GetMessageObject()
+        {
+            return MessageObject;
+        }
+    }
 }
 
 namespace Ramco.VW.RT.Web.Controls

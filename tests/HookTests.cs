@@ -1,10 +1,10 @@
-using System;
 using System.Collections.Generic;
-using System.Reflection;
+using System.Web;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
+using smnmodstkcorr_.Example;
 using Xunit;
 
 namespace smnmodstkcorr_.Tests
@@ -16,15 +16,10 @@ namespace smnmodstkcorr_.Tests
             "smnmodstkcorrent", "smnmodstkcorradl2", "smnmodstkcorradl3", "smnmodstkcorradl4", "smnmodstkcorradl5"
         };
 
-        static object Hook(string name)
-        {
-            return Activator.CreateInstance(Assembly.Load("smnmodstkcorr").GetType("smnmodstkcorr_." + name, true));
-        }
-
         [Theory, MemberData(nameof(Hooks))]
         public void ConstructionAnswersTrueAndLeavesTheContextItems(string name)
         {
-            IIlboCallOut hook = (IIlboCallOut)Hook(name);
+            IIlboCallOut hook = (IIlboCallOut)Program.FindHook(name);
             Dictionary<string, object> items = new Dictionary<string, object> { { "ilbocode", "stkcorr" } };
             Dictionary<string, object> given = items;
 
@@ -39,7 +34,7 @@ namespace smnmodstkcorr_.Tests
         [Theory, MemberData(nameof(Hooks))]
         public void DataItemsAnswerEmptyOneInstanceAndNoControl(string name)
         {
-            IILBO hook = (IILBO)Hook(name);
+            IILBO hook = (IILBO)Program.FindHook(name);
             hook.SetDataItem("main", "qty", 1, "5");
 
             Assert.Equal("", hook.GetDataItem("main", "qty", 1));
@@ -50,7 +45,7 @@ namespace smnmodstkcorr_.Tests
         [Theory, MemberData(nameof(Hooks))]
         public void TasksAnswerTrue(string name)
         {
-            object hook = Hook(name);
+            object hook = Program.FindHook(name);
             IILBO ilbo = (IILBO)hook;
             IIlboCallOut callOut = (IIlboCallOut)hook;
             string service = "save";
@@ -71,7 +66,7 @@ namespace smnmodstkcorr_.Tests
         [Theory, MemberData(nameof(Hooks))]
         public void ScreenDataLeavesTheTabAsItWas(string name)
         {
-            IILBO hook = (IILBO)Hook(name);
+            IILBO hook = (IILBO)Program.FindHook(name);
             XmlDocument document = new XmlDocument();
             document.LoadXml("<tab name=\"main\"/>");
 
@@ -85,10 +80,25 @@ namespace smnmodstkcorr_.Tests
         [Theory, MemberData(nameof(Hooks))]
         public void ContextValueAnswersTrue(string name)
         {
-            IContext hook = (IContext)Hook(name);
+            IContext hook = (IContext)Program.FindHook(name);
             hook.SetContextValue("main", "stkcorr");
 
             Assert.Equal(true, hook.GetContextValue("main"));
+        }
+
+        [Theory, MemberData(nameof(Hooks))]
+        public void FillMessageObjectRecordsOneEntryInTheSession(string name)
+        {
+            object hook = Program.FindHook(name);
+            SessionManager manager = Program.StartRequest();
+            object[] arguments = { name + " : PerformTask(sControlID = \"save\")", "ILBO0009", "failed" };
+
+            hook.GetType().GetMethod("FillMessageObject").Invoke(hook, arguments);
+            Assert.Equal(new[] { new[] { "ILBO0009", "failed", name + " : PerformTask(sControlID = \"save\")", "", "5" } }, manager.MessageObject.Entries);
+
+            HttpContext.Current = null;
+            hook.GetType().GetMethod("FillMessageObject").Invoke(hook, arguments);
+            Assert.Single(manager.MessageObject.Entries);
         }
     }
 }

@@ -337,7 +337,7 @@ namespace smnmodstkcorr_
 
                 #endregion
 
-                return true;
+                return oRetVal;
 
             }
 

@@ -77,13 +77,18 @@ namespace smnmodstkcorr_.Tests
             hook.ResetControls();
         }
 
-        [Theory, MemberData(nameof(Hooks))]
-        public void ContextValueAnswersTrue(string name)
+        [Theory]
+        [InlineData("smnmodstkcorrent", null)]
+        [InlineData("smnmodstkcorradl2", true)]
+        [InlineData("smnmodstkcorradl3", true)]
+        [InlineData("smnmodstkcorradl4", true)]
+        [InlineData("smnmodstkcorradl5", true)]
+        public void ContextValueAnswersTheHooksOwnDefault(string name, object expected)
         {
             IContext hook = (IContext)Program.FindHook(name);
             hook.SetContextValue("main", "stkcorr");
 
-            Assert.Equal(true, hook.GetContextValue("main"));
+            Assert.Equal(expected, hook.GetContextValue("main"));
         }
 
         [Theory, MemberData(nameof(Hooks))]

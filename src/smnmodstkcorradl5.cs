@@ -55,12 +55,11 @@ namespace smnmodstkcorr_
 			}
 			catch (Exception ex)
 			{
-                // String.Concat(object[]) turns null elements into empty text and formats
+                // String.Concat turns null arguments into empty text and formats
                 // nInstance with ToString. For example, sLinkID "t1", sDataItemName "qty" and
                 // nInstance 2 give: ep_ui_prf : GetDataItem(sLinkID = "t1", sDataItemName = "qty",
                 // nInstance = 2).
-                object[] obj = { "ep_ui_prf : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0005", ex.Message);
+                FillMessageObject(String.Concat("ep_ui_prf : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -79,8 +78,7 @@ namespace smnmodstkcorr_
 			}
 			catch (Exception ex)
 			{
-                object[] obj = { "ep_ui_prf : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                FillMessageObject(String.Concat(obj), "ILBO0007", ex.Message);
+                FillMessageObject(String.Concat("ep_ui_prf : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")"), "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -136,8 +134,7 @@ namespace smnmodstkcorr_
 			}
 			catch (Exception ex)
 			{
-                string[] str_1 = { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex.Message);
+                FillMessageObject(String.Concat("ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -157,8 +154,7 @@ namespace smnmodstkcorr_
 			}
 			catch (Exception ex)
 			{
-                string[] str_1 = { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0006", ex.Message);
+                FillMessageObject(String.Concat("ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -256,8 +252,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(str_1), "ILBO0017", ex.Message);
+                FillMessageObject(String.Concat("ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )"), "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -292,8 +287,7 @@ namespace smnmodstkcorr_
 			}
 			catch (Exception ex)
 			{
-                object[] obj = { "ep_ui_prf : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0015", ex.Message);
+                FillMessageObject(String.Concat("ep_ui_prf : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")"), "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -767,8 +761,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0005", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -781,8 +774,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0005", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -795,8 +787,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0005", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -809,8 +800,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0005", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -823,8 +813,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0005", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -837,8 +826,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0005", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"), "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -851,8 +839,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0006", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -865,8 +852,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0006", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -879,8 +865,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0006", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -893,8 +878,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0006", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -907,8 +891,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0006", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -921,8 +904,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0006", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"), "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -934,8 +916,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                FillMessageObject(String.Concat(obj), "ILBO0007", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")"), "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -947,8 +928,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                FillMessageObject(String.Concat(obj), "ILBO0007", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")"), "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -960,8 +940,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                FillMessageObject(String.Concat(obj), "ILBO0007", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")"), "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -973,8 +952,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                FillMessageObject(String.Concat(obj), "ILBO0007", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")"), "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -990,8 +968,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex1)
             {
-                object[] obj = { "smnmodstkcorradl5 : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                FillMessageObject(String.Concat(obj), "ILBO0007", ex1.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")"), "ILBO0007", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1003,8 +980,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex1)
             {
-                object[] obj = { "smnmodstkcorradl5 : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                FillMessageObject(String.Concat(obj), "ILBO0007", ex1.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")"), "ILBO0007", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1050,8 +1026,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1065,8 +1040,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1080,8 +1054,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1095,8 +1068,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1110,8 +1082,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1125,8 +1096,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1144,8 +1114,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1159,8 +1128,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1174,8 +1142,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1189,8 +1156,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1204,8 +1170,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex1)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex1.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex1.Message);
                 return false;
             }
         }
@@ -1219,8 +1184,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex1)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(str_1), "ILBO0009", ex1.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", ex1.Message);
                 return false;
             }
         }
@@ -1707,8 +1671,7 @@ namespace smnmodstkcorr_
             catch (Exception ex)
             {
                 // A null sContextValue becomes empty text in the concatenated message.
-                object[] obj = { "smnmodstkcorradl5 : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0015", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")"), "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1720,8 +1683,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0015", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")"), "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1733,8 +1695,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0015", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")"), "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1746,8 +1707,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                object[] obj = { "smnmodstkcorradl5 : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0015", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")"), "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1759,8 +1719,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex1)
             {
-                object[] obj = { "smnmodstkcorradl5 : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0015", ex1.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")"), "ILBO0015", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1772,8 +1731,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex1)
             {
-                object[] obj = { "smnmodstkcorradl5 : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                FillMessageObject(String.Concat(obj), "ILBO0015", ex1.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")"), "ILBO0015", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1862,8 +1820,7 @@ namespace smnmodstkcorr_
             {
                 // nodeScreenInfo.OuterXml is read while building the message, so a null node fails
                 // here.
-                string[] str_1 = { "smnmodstkcorradl5 : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(str_1), "ILBO0017", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )"), "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1875,8 +1832,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(str_1), "ILBO0017", ex.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )"), "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1888,8 +1844,7 @@ namespace smnmodstkcorr_
             }
             catch (Exception ex1)
             {
-                string[] str_1 = { "smnmodstkcorradl5 : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(str_1), "ILBO0017", ex1.Message);
+                FillMessageObject(String.Concat("smnmodstkcorradl5 : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )"), "ILBO0017", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }

@@ -1585,8 +1585,6 @@ namespace smnmodstkcorr_
             sTargetURL = "";
             try
             {
-                bool bCancel = false;
-
                 #region PERFORMTASK_START CODE STARTS HERE
 
                 #endregion
@@ -1613,8 +1611,6 @@ namespace smnmodstkcorr_
             sTargetURL = "";
             try
             {
-                bool bCancel = false;
-
                 #region PERFORMTASK_START CODE STARTS HERE
 
                 #endregion
@@ -1650,8 +1646,6 @@ namespace smnmodstkcorr_
             sTargetURL = "";
             try
             {
-                bool bCancel = false;
-
                 #region PERFORMTASK_AFTER_CONTEXT CODE STARTS HERE
 
 
@@ -1684,8 +1678,6 @@ namespace smnmodstkcorr_
             sTargetURL = "";
             try
             {
-                bool bCancel = false;
-
                 #region PERFORMTASK_AFTER_CONTEXT CODE STARTS HERE
 
 
@@ -1721,8 +1713,6 @@ namespace smnmodstkcorr_
             sTargetURL = "";
             try
             {
-                bool bCancel = false;
-
                 #region PERFORMTASK_BEFORE_EXECUTESERVICE CODE STARTS HERE
 
 
@@ -1755,8 +1745,6 @@ namespace smnmodstkcorr_
             sTargetURL = "";
             try
             {
-                bool bCancel = false;
-
                 #region PERFORMTASK_BEFORE_EXECUTESERVICE CODE STARTS HERE
 
 
@@ -1794,8 +1782,6 @@ namespace smnmodstkcorr_
             sTargetURL = "";
             try
             {
-                bool bCancel = false;
-
                 #region PERFORMTASK_AFTER_EXECUTESERVICE CODE STARTS HERE
 
 
@@ -1829,8 +1815,6 @@ namespace smnmodstkcorr_
             sTargetURL = "";
             try
             {
-                bool bCancel = false;
-
                 #region PERFORMTASK_AFTER_EXECUTESERVICE CODE STARTS HERE
 
 
@@ -1867,8 +1851,6 @@ namespace smnmodstkcorr_
             sTargetURL = "";
             try
             {
-                bool bCancel = false;
-
                 #region PERFORMTASK_END CODE STARTS HERE
 
 
@@ -1903,8 +1885,6 @@ namespace smnmodstkcorr_
             sTargetURL = "";
             try
             {
-                bool bCancel = false;
-
                 #region PERFORMTASK_END CODE STARTS HERE
 
 
@@ -1937,8 +1917,6 @@ namespace smnmodstkcorr_
             sTargetURL = "";
             try
             {
-                bool bCancel = false;
-
                 #region PERFORMTASK_ERRHDLR CODE STARTS HERE
 
 
@@ -1965,8 +1943,6 @@ namespace smnmodstkcorr_
             sTargetURL = "";
             try
             {
-                bool bCancel = false;
-
                 #region PERFORMTASK_ERRHDLR CODE STARTS HERE
 
 
@@ -3124,7 +3100,7 @@ namespace smnmodstkcorr_
                 // "SessionManager". With no current HttpContext, no session, or no entry under
                 // that key, this line throws. The empty catch below absorbs that.
                 ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg = (IMessage)ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The last argument is passed as the string "5", and the fourth as an empty
                 // string, the same for every entry this class writes.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");

@@ -1853,7 +1853,7 @@ namespace smnmodstkcorr_
                 // whatever is passed as sMethod is what appears against the message.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception exx)
+            catch (Exception)
             {
             }
         }
